@@ -18,7 +18,7 @@ public class ScreenFit : MonoBehaviour
         {
             return;
         }
-        float ar = (float)Screen.height / (float)Screen.width;
+        float ar = (float)Screen.height / Screen.width;
         // Taller than the design, so fit by width: a 640-wide screen gives 960/640 = 1.5.
         if (ar > ratio){
 			uiCamera.orthographicSize = (float)screenWidth/Screen.width;
