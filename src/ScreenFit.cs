@@ -8,8 +8,8 @@ public class ScreenFit : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        // 2/3 is the design's height-to-width ratio, 640 / 960.
-        ratio = 2.0f/3.0f;
+        // The design's height-to-width ratio, 640 / 960.
+        ratio = (float)screenHeight / screenWidth;
         FitScreen();
     }
     void FitScreen()
